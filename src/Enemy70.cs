@@ -1,0 +1,49 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// Mission 8 opponent whose count is shown on screen; a fifth pass loads the menu.
+/// </summary>
+public class Enemy70 : MonoBehaviour
+{
+    public static int enemy0;
+    bool display;
+    GUIStyle guiStyle = new GUIStyle();
+    void Start()
+    {
+
+    }
+    void Update()
+    {
+
+        // The static count is not reset on load, so a leftover value can trigger the loss early.
+        if (enemy0 > 4)
+        {
+            display = true;
+            ExitScene();
+        }
+    }
+    void OnTriggerEnter(Collider other)
+    {
+        if (other.gameObject.CompareTag("ee"))
+        {
+            enemy0++;
+
+        }
+
+    }
+    void OnGUI()
+    {
+        if (display)
+        {
+            GUI.color = Color.red;
+            guiStyle.fontSize = 100;
+            GUI.Label(new Rect(300, 300, 100, 20), " You Lose ", guiStyle);
+        }
+    }
+    public void ExitScene()
+    {
+        SceneManager.LoadScene("Menu");
+    }
+}

@@ -1,0 +1,49 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// Opponent counter with its own static field, separate from the one on screen.
+/// </summary>
+public class Enemy83 : MonoBehaviour
+{
+    public static int enemy0;
+    bool display;
+    GUIStyle guiStyle = new GUIStyle();
+    void Start()
+    {
+
+    }
+    void Update()
+    {
+
+        // Five passes by this opponent alone end the level.
+        if (enemy0 > 4)
+        {
+            display = true;
+            ExitScene();
+        }
+    }
+    void OnTriggerEnter(Collider other)
+    {
+        if (other.gameObject.CompareTag("ee"))
+        {
+            enemy0++;
+
+        }
+
+    }
+    void OnGUI()
+    {
+        if (display)
+        {
+            GUI.color = Color.red;
+            guiStyle.fontSize = 100;
+            GUI.Label(new Rect(300, 300, 100, 20), " You Lose ", guiStyle);
+        }
+    }
+    public void ExitScene()
+    {
+        SceneManager.LoadScene("Menu");
+    }
+}

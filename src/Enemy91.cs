@@ -1,0 +1,49 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// Opponent counter with its own static field and the five-pass loss rule.
+/// </summary>
+public class Enemy91 : MonoBehaviour
+{
+    public static int enemy0;
+    bool display;
+    GUIStyle guiStyle = new GUIStyle();
+    void Start()
+    {
+
+    }
+    void Update()
+    {
+
+        // Loads the menu as soon as this opponent reaches five.
+        if (enemy0 > 4)
+        {
+            display = true;
+            ExitScene();
+        }
+    }
+    void OnTriggerEnter(Collider other)
+    {
+        if (other.gameObject.CompareTag("ee"))
+        {
+            enemy0++;
+
+        }
+
+    }
+    void OnGUI()
+    {
+        if (display)
+        {
+            GUI.color = Color.red;
+            guiStyle.fontSize = 100;
+            GUI.Label(new Rect(300, 300, 100, 20), " You Lose ", guiStyle);
+        }
+    }
+    public void ExitScene()
+    {
+        SceneManager.LoadScene("Menu");
+    }
+}

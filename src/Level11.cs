@@ -1,0 +1,27 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+public class Level11 : MonoBehaviour
+{
+    GUIStyle guiStyle = new GUIStyle();
+    void Start()
+    {
+
+    }
+    void Update()
+    {
+        
+    }
+    /// <summary>
+    /// Redrawn on every GUI event from the static counters, so the scores need no update call.
+    /// </summary>
+    void OnGUI()
+    {
+        GUI.color = Color.red;
+        guiStyle.fontSize = 50;
+        GUI.Label(new Rect(450, 0, 200, 30), "Mission 12 Speed Improved", guiStyle);
+        GUI.Label(new Rect(10, 50, 100, 20), "Player: " + player110.pplayer + " /5", guiStyle);
+        // The opponent score shown is read from Enemy110 alone.
+        GUI.Label(new Rect(10, 0, 200, 30), "Opponent: " + Enemy110.enemy0.ToString()+ " /5", guiStyle);
+    }
+}

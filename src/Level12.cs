@@ -1,0 +1,31 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// Heads-up display for this level, drawn every GUI pass from the static counters of player120 and
+/// Enemy120 only.
+/// </summary>
+public class Level12 : MonoBehaviour
+{
+    GUIStyle guiStyle = new GUIStyle();
+    void Start()
+    {
+   
+
+    }
+
+    void Update()
+    {
+
+    }
+   
+    void OnGUI(){
+        GUI.color = Color.red;
+        guiStyle.fontSize = 50;
+        GUI.Label(new Rect(450, 0, 200,30), "Mission 13 Speed Improved", guiStyle);
+        GUI.Label(new Rect(10, 50, 100,20), "Player: " + player120.pplayer + " /5", guiStyle);
+        // Shows Enemy120's count alone, so pickups counted by the other Enemy12x classes do not
+        // appear here.
+        GUI.Label(new Rect(10, 0, 200,30), "Opponent: " + Enemy120.enemy0 + " /5", guiStyle);
+          }  
+}   

@@ -1,0 +1,32 @@
+using UnityEngine;
+
+/// <summary>
+/// Shows this mission's title and both scores out of five on every IMGUI pass.
+/// </summary>
+public class Level21 : MonoBehaviour
+{
+    GUIStyle guiStyle = new GUIStyle();
+    // Start is called before the first frame update
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+
+    void OnGUI()
+    {
+        GUI.color = Color.red;
+        guiStyle.fontSize = 50;
+
+        GUI.Label(new Rect(450f, 0, 200, 30), "Mission 22 Speed Improved", guiStyle);
+        // The player score sits one row below the opponent score, which is drawn at the top left.
+        GUI.Label(new Rect(10, 50, 100, 20), "Player: " + player210.pplayer + " /5", guiStyle);
+        GUI.Label(new Rect(10, 0, 200, 30), "Opponent: " + Enemy210.enemy0.ToString() + " /5", guiStyle);
+
+    }
+}
