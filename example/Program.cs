@@ -3,7 +3,6 @@
 // drawn. Usage: dotnet run --project example -- LEVEL < example/win.txt
 using System;
 using System.Linq;
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
