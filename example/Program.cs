@@ -59,7 +59,8 @@ void Load()
         racer = new GameObject("racer");
         racer.transform.position = new Vector3(0, 0, 20);
         endpoint = new GameObject("endpoint");
-        Script("player" + n * 10).GetField("endpoint1").SetValue(racer.AddComponent(Script("player" + n * 10)), endpoint);
+        var player = Script("player" + n * 10);
+        player.GetField("endpoint1").SetValue(racer.AddComponent(player), endpoint);
         opponents = Enumerable.Range(0, 6).Select(k => new GameObject("opponent " + k)).ToArray();
         for (int k = 0; k < 6; k++) opponents[k].AddComponent(Script("Enemy" + (n * 10 + k)));
         var cam = new GameObject("camera").AddComponent<PlayerCamera>();
