@@ -1,7 +1,10 @@
 // A plain stand-in for the Unity engine (which can't run here): its clock, input, GUI renderer and
 // saved preferences, with only the members that the game, its start and its tests call. Whoever
-// runs the frames sets Time and Input, and reads what GUI drew.
+// runs the frames sets Time and Input, and reads what GUI drew. PlayerPrefs keeps its values on
+// disk, in a folder "PlayerPrefs" of the working directory: one file a key, named by the key,
+// holding the string.
 using System.Collections.Generic;
+using System.IO;
 
 namespace UnityEngine
 {
@@ -33,17 +36,24 @@ namespace UnityEngine
         public int fontSize;
     }
 
-    /// <summary>An in-memory store.</summary>
     public static class PlayerPrefs
     {
-        static readonly Dictionary<string, string> values = new Dictionary<string, string>();
+        const string folder = "PlayerPrefs";
 
-        public static bool HasKey(string key) => values.ContainsKey(key);
+        public static bool HasKey(string key) => File.Exists(Path.Combine(folder, key));
 
-        public static string GetString(string key) => values.TryGetValue(key, out var value) ? value : "";
+        public static string GetString(string key) => HasKey(key) ? File.ReadAllText(Path.Combine(folder, key)) : "";
 
-        public static void SetString(string key, string value) => values[key] = value;
+        public static void SetString(string key, string value)
+        {
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, key), value);
+        }
 
-        public static void DeleteAll() => values.Clear();
+        public static void DeleteAll()
+        {
+            if (Directory.Exists(folder))
+                Directory.Delete(folder, true);
+        }
     }
 }
