@@ -9,7 +9,7 @@ public class Enemy102 : MonoBehaviour
     public static int enemy0;
     bool display = false;
     GUIStyle guiStyle = new GUIStyle();
-    void Start() { }
+    void Start() { enemy0 = 0; }
     void Update()
     {
         // More than four means five hits; the menu loads in the same frame the flag is set.

@@ -9,7 +9,7 @@ public class Enemy15 : MonoBehaviour
     public static int enemy5;
     bool display = false;
     GUIStyle guiStyle = new GUIStyle();
-    void Start() { }
+    void Start() { enemy5 = 0; }
     void Update()
     {
         // More than four means five hits; the menu loads in the same frame the flag is set.

@@ -3,7 +3,7 @@ using UnityEngine.SceneManagement;
 
 /// <summary>
 /// Counts this opponent's pickups; at five it loads the menu. The count is static, so it is shared
-/// by every instance and is not reset by this class when the scene reloads.
+/// by every instance and is reset by this class when the racer starts.
 /// </summary>
 public class Enemy150 : MonoBehaviour
 {
@@ -13,6 +13,7 @@ public class Enemy150 : MonoBehaviour
 
     void Start()
     {
+        enemy0 = 0;
         }
 
     void Update()

@@ -8,7 +8,7 @@ using UnityEngine.UI;
 public class Enemy180 : MonoBehaviour
 {
     /// <summary>
-    /// Static, so kept across scene loads.
+    /// Static, and reset to zero when the racer starts.
     /// </summary>
     public static int enemy0 = 0;
     bool display = false;
@@ -21,7 +21,7 @@ public class Enemy180 : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-
+        enemy0 = 0;
     }
 
     // Update is called once per frame

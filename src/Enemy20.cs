@@ -11,7 +11,7 @@ public class Enemy20 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy0 = 0;
     }
 
     // Update is called once per frame

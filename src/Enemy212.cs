@@ -10,7 +10,7 @@ public class Enemy212 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy0 = 0;
     }
 
     // Update is called once per frame

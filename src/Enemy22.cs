@@ -10,7 +10,7 @@ public class Enemy22 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy2 = 0;
     }
 
     // Update is called once per frame

@@ -10,7 +10,7 @@ public class Enemy23 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy3 = 0;
     }
 
     // Update is called once per frame

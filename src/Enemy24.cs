@@ -10,7 +10,7 @@ public class Enemy24 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy4 = 0;
     }
 
     // Update is called once per frame

@@ -10,7 +10,7 @@ public class Enemy25 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy5 = 0;
     }
 
     // Update is called once per frame

@@ -12,7 +12,7 @@ public class Enemy30 : MonoBehaviour
     
     void Start()
     {
-        
+        enemy0 = 0;
     }
     // Update is called once per frame
     void Update()

@@ -12,7 +12,7 @@ public class Enemy31 : MonoBehaviour
     
     void Start()
     {
-        
+        enemy1 = 0;
     }
     // Update is called once per frame
     void Update()

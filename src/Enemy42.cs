@@ -12,7 +12,7 @@ public class Enemy42 : MonoBehaviour
     
     void Start()
     {
-        
+        enemy2 = 0;
     }
     // Update is called once per frame
     void Update()

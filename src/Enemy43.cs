@@ -12,7 +12,7 @@ public class Enemy43 : MonoBehaviour
     
     void Start()
     {
-        
+        enemy3 = 0;
     }
     // Update is called once per frame
     void Update()

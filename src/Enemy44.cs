@@ -12,7 +12,7 @@ public class Enemy44 : MonoBehaviour
     
     void Start()
     {
-        
+        enemy4 = 0;
     }
     // Update is called once per frame
     void Update()

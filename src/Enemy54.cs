@@ -4,7 +4,7 @@ using UnityEngine.SceneManagement;
 
 /// <summary>
 /// Counts an opponent's checkpoint passes in a static field, so the score outlives this object and
-/// is shared by every instance of the class.
+/// is shared by every instance of the class; Start resets it.
 /// </summary>
 public class Enemy54 : MonoBehaviour
 {
@@ -13,7 +13,7 @@ public class Enemy54 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy4 = 0;
     }
     void Update()
     {

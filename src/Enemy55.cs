@@ -4,7 +4,7 @@ using UnityEngine.SceneManagement;
 
 /// <summary>
 /// Counts an opponent's checkpoint passes; the static count is shared by all instances of the class
-/// and outlives the scene.
+/// and is reset when the racer starts.
 /// </summary>
 public class Enemy55 : MonoBehaviour
 {
@@ -15,7 +15,7 @@ public class Enemy55 : MonoBehaviour
 
     void Start()
     {
-
+        enemy5 = 0;
     }
     void Update()
     {

@@ -12,12 +12,11 @@ public class Enemy70 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy0 = 0;
     }
     void Update()
     {
 
-        // The static count is not reset on load, so a leftover value can trigger the loss early.
         if (enemy0 > 4)
         {
             display = true;

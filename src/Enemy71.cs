@@ -12,7 +12,7 @@ public class Enemy71 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy1 = 0;
     }
     void Update()
     {

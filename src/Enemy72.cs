@@ -12,7 +12,7 @@ public class Enemy72 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy2 = 0;
     }
     void Update()
     {

@@ -12,7 +12,7 @@ public class Enemy73 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy3 = 0;
     }
     void Update()
     {

@@ -12,7 +12,7 @@ public class Enemy74 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy4 = 0;
     }
     void Update()
     {

@@ -14,7 +14,7 @@ public class Enemy75 : MonoBehaviour
 
     void Start()
     {
-
+        enemy5 = 0;
     }
     void Update()
     {

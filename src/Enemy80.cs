@@ -12,12 +12,11 @@ public class Enemy80 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy0 = 0;
     }
     void Update()
     {
 
-        // The static count is never reset here, so it carries across loads.
         if (enemy0 > 4)
         {
             display = true;

@@ -12,7 +12,7 @@ public class Enemy91 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy0 = 0;
     }
     void Update()
     {

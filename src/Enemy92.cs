@@ -12,7 +12,7 @@ public class Enemy92 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy0 = 0;
     }
     void Update()
     {

@@ -14,7 +14,7 @@ public class Enemy95 : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        
+        enemy0 = 0;
     }
 
     // Update is called once per frame

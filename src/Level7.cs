@@ -12,13 +12,11 @@ public class Enemy60 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy0 = 0;
     }
     void Update()
     {
 
-        // The static count is not reset here, so a value carried over from an earlier run can end
-        // the level at once.
         if (enemy0 > 4)
         {
             display = true;
@@ -61,7 +59,7 @@ public class Enemy61 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy1 = 0;
     }
     void Update()
     {
@@ -107,7 +105,7 @@ public class Enemy62 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy2 = 0;
     }
     void Update()
     {
@@ -154,7 +152,7 @@ public class Enemy63 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy3 = 0;
     }
     void Update()
     {
@@ -200,7 +198,7 @@ public class Enemy64 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy4 = 0;
     }
     void Update()
     {
@@ -246,12 +244,11 @@ public class Enemy65 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        enemy5 = 0;
     }
     void Update()
     {
 
-        // The static count carries over between scene loads unless it is reset somewhere else.
         if (enemy5 > 4)
         {
             display = true;

@@ -12,7 +12,7 @@ public class Enemy35 : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        
+        enemy5 = 0;
     }
 
     // Update is called once per frame

@@ -15,7 +15,7 @@ public class player10 : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-
+        pplayer = 0;
     }
 
     // Update is called once per frame

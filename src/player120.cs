@@ -18,6 +18,7 @@ public class player120 : MonoBehaviour
     
     void Start()
     {
+        pplayer = 0;
         }
 
     void Update()

@@ -7,7 +7,7 @@ using UnityEngine.SceneManagement;
 public class player170 : MonoBehaviour
 {
     /// <summary>
-    /// Static, so kept across scene loads and read by the level HUD.
+    /// Static, so read by the level HUD; reset to zero when the racer starts.
     /// </summary>
     public static int pplayer = 0;
     public GameObject endpoint1;
@@ -18,7 +18,7 @@ public class player170 : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-
+        pplayer = 0;
     }
 
     // Update is called once per frame

@@ -7,7 +7,7 @@ using UnityEngine.SceneManagement;
 public class player190 : MonoBehaviour
 {
     /// <summary>
-    /// Static, so shared by all instances and kept across scene loads.
+    /// Static, so shared by all instances; reset to zero when the racer starts.
     /// </summary>
     public static int pplayer = 0;
     public GameObject endpoint1;
@@ -21,7 +21,7 @@ public class player190 : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-
+        pplayer = 0;
     }
 
     // Update is called once per frame

@@ -17,7 +17,7 @@ public class player210 : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-
+        pplayer = 0;
     }
 
     // Update is called once per frame

@@ -11,7 +11,7 @@ public class player30 : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        
+        pplayer = 0;
     }
 
     // Update is called once per frame

@@ -18,7 +18,7 @@ public class player50 : MonoBehaviour
 
     void Start()
     {
-
+        pplayer = 0;
     }
 
 

@@ -17,7 +17,7 @@ public class player60 : MonoBehaviour
 
     void Start()
     {
-
+        pplayer = 0;
     }
 
 

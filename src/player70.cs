@@ -17,7 +17,7 @@ public class player70 : MonoBehaviour
 
     void Start()
     {
-
+        pplayer = 0;
     }
 
 

@@ -14,7 +14,7 @@ public class player80 : MonoBehaviour
     GUIStyle guiStyle = new GUIStyle();
     void Start()
     {
-
+        pplayer = 0;
     }
     void Update()
     {

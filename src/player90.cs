@@ -13,7 +13,7 @@ public class player90 : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-
+        pplayer = 0;
     }
 
     // Update is called once per frame

@@ -57,6 +57,15 @@ namespace Game.Tests
             Assert.Equal(new[] { " You Won " }, GUI.labels);
             Assert.Equal(new[] { level }, SaveManager.Instance.state.completedLevels);
             Assert.True(Asked("Menu", LoadSceneMode.Single));
+
+            // The level started again from the menu begins from zero.
+            SceneManager.requests.Clear();
+            var again = new GameObject("racer");
+            type.GetField("endpoint1").SetValue(again.AddComponent(type), endpoint);
+            again.SendMessage("Start");
+            again.SendMessage("Update");
+            Assert.Equal(0, score.GetValue(null));
+            Assert.Empty(SceneManager.requests);
         }
 
         [Theory]
@@ -84,6 +93,14 @@ namespace Game.Tests
             opponent.SendMessage("OnGUI");
             Assert.Equal(new[] { " You Lose " }, GUI.labels);
             Assert.Equal(new[] { ("Menu", LoadSceneMode.Single) }, SceneManager.requests);
+
+            // The level started again from the menu begins from zero.
+            SceneManager.requests.Clear();
+            var again = Spawn(name, type);
+            again.SendMessage("Start");
+            again.SendMessage("Update");
+            Assert.Equal(0, score.GetValue(null));
+            Assert.Empty(SceneManager.requests);
         }
 
         [Theory]
